@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.InteropServices;
+using FCCalc;
+
+namespace FCCalc
+{
+    /// <summary>
+    /// COM callers bind to this GUID and these DispIds, so they must stay fixed.
+    /// </summary>
+    [Guid("3E804E40-2872-482f-BA99-15B619DA1992")]
+    public interface FCCalcAddinInterface
+    {
+        // Init wird beim Laden Der Applikation mit einem Param für das application Obj aufgerufen und 
+        // DisConnect beim beenden
+        [DispIdAttribute(1)]
+        void Init(FeatureCAM.Application app);
+        [DispIdAttribute(2)]
+        void DisConnect();
+
+        [DispIdAttribute(3)]
+        void ShowCalc();
+    }
+
+}
