@@ -21,4 +21,13 @@ namespace FCCalc
         void ShowCalc();
     }
 
+    /// <summary>
+    /// The add-in's COM event interface, named by FCCalcAddinClass's ComSourceInterfaces. It
+    /// raises no events.
+    /// </summary>
+    [Guid("FED015D5-E69F-4BA5-9F8A-BB2BDDC9B439"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface FCCalcAddinEvents
+    {
+    }
+
 }

@@ -36,6 +36,33 @@ namespace FCCalc
         public static FrmCalc frmCalc;
         private static FeatureCAM.Application FCApp;
 
+        /// <summary>
+        /// Keeps the host, puts the buttons on its command bar and hooks its document events.
+        /// </summary>
+        internal static void Init(FeatureCAM.Application app)
+        {
+            FCApp = app;
+            addCtrlButtons(FCApp);
+            FCApp.DocumentActivate2 += new _IApplicationEvents_DocumentActivate2EventHandler(FCApp_DocumentActivate2);
+            FCApp.DocumentDeactivate2 += new _IApplicationEvents_DocumentDeactivate2EventHandler(FCApp_DocumentDeactivate2);
+        }
+
+        /// <summary>
+        /// Undoes Init and closes the calculator, so the host can quit.
+        /// </summary>
+        internal static void DisConnect(FeatureCAM.Application app)
+        {
+            app.DocumentActivate2 -= new _IApplicationEvents_DocumentActivate2EventHandler(FCApp_DocumentActivate2);
+            app.DocumentDeactivate2 -= new _IApplicationEvents_DocumentDeactivate2EventHandler(FCApp_DocumentDeactivate2);
+            removeCtrlButtons(app);
+            if (frmCalc != null)
+            {
+                frmCalc.Dispose();
+                frmCalc = null;
+            }
+            FCApp = null;
+        }
+
 #region FCCommandBarSubControl
 
         /// <summary>
@@ -98,13 +125,17 @@ namespace FCCalc
             if (FCProcess == null)
                 FCProcess = System.Diagnostics.Process.GetCurrentProcess();
             // The host main window becomes the owner, so the calculator stays above the host
-            // without its own taskbar entry.
+            // without its own taskbar entry. Where no main window handle is known (always so under
+            // Mono), the calculator is shown without an owner.
             win32_hWnd.Handle = FCProcess.MainWindowHandle;
 
             if (frmCalc == null || frmCalc.IsDisposed)
             {
                 frmCalc = new FrmCalc();
-                frmCalc.Show(win32_hWnd);
+                if (win32_hWnd.Handle == IntPtr.Zero)
+                    frmCalc.Show();
+                else
+                    frmCalc.Show(win32_hWnd);
                 frmCalc.Focus();
             }
             else if (!frmCalc.Visible)

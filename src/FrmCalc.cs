@@ -426,9 +426,9 @@ namespace FCCalc
             if (double.TryParse(txbRadius.Text, sty, ci, out l_radius)
                     && l_radius > 0.4)
                 return l_radius;
-            txbRadius.TextChanged -= new EventHandler(txbStepOver_TextChanged);
+            txbRadius.TextChanged -= new EventHandler(txbRadius_TextChanged);
             txbRadius.Text = "6";
-            txbRadius.TextChanged += new EventHandler(txbStepOver_TextChanged);
+            txbRadius.TextChanged += new EventHandler(txbRadius_TextChanged);
             return 6d;
         }
     }
