@@ -211,8 +211,8 @@ namespace FCCalc
         {
             if (p < 1E-06)
                 p = 0.0;
-            if (p.ToString("0.#########") != "0")
-                return p.ToString("0.#########");
+            if (p.ToString("0.#########", getMyDblNumberFormatInfo()) != "0")
+                return p.ToString("0.#########", getMyDblNumberFormatInfo());
             return "<0.000001";
         }
 
@@ -411,7 +411,7 @@ namespace FCCalc
         /// </summary>
         public void setScValue(double value)
         {
-            txbScallopHeight.Text = value.ToString();
+            txbScallopHeight.Text = value.ToString(getMyDblNumberFormatInfo());
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace FCCalc.Tests
         [SetUp]
         public void SetUp()
         {
-            // The calculator writes its figures in the current culture; these are measured with ".".
+            // The Rt table writes its figures in the current culture; these are measured with ".".
             System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
             m_app = new FeatureCAM.Application();
             m_addin = new FCCalcAddinClass();
@@ -178,6 +178,10 @@ namespace FCCalc.Tests
             Assert.AreEqual("0.012473", pickGrade("N8"));
             Assert.AreEqual("0.012473", calcControl("txbScallopHeight").Text);
             Assert.AreEqual("0.7734", calcControl("txbStepOver").Text);
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            Assert.AreEqual("0,024562", pickGrade("N9"));
+            Assert.AreEqual("0.024562", calcControl("txbScallopHeight").Text);
+            Assert.AreEqual("1.0847", calcControl("txbStepOver").Text);
         }
 
         [Test]
