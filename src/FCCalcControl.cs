@@ -73,16 +73,16 @@ namespace FCCalc
         {
             if (app != null)
             {
-                FeatureCAM.FMCmdBars FMCmdBar = app.CommandBars;
-                FeatureCAM.FMCmdBar TestCmdBar = FMCmdBar.Item(CmdBarname);
-                if (TestCmdBar != null)
+                FeatureCAM.FMCmdBars cmdBars = app.CommandBars;
+                FeatureCAM.FMCmdBar cmdBar = cmdBars.Item(CmdBarname);
+                if (cmdBar != null)
                 {
                     FeatureCAM.FMCmdBarBtn myBtn;
                     int imax = BtnAndSubName.Length;
                     for (int i=0; i < imax; i++)
                     {
-                        myBtn = (FeatureCAM.FMCmdBarBtn)TestCmdBar.Controls.Item(BtnAndSubName[i]);
-                        if (myBtn != null && TestCmdBar.Controls.Count > 0)
+                        myBtn = (FeatureCAM.FMCmdBarBtn)cmdBar.Controls.Item(BtnAndSubName[i]);
+                        if (myBtn != null && cmdBar.Controls.Count > 0)
                         {
                             // The button is hidden and disabled before Delete, so it cannot be
                             // clicked while it is being removed.
@@ -103,8 +103,7 @@ namespace FCCalc
         /// </summary>
         private static void addCtrlButtons(FeatureCAM.Application app)
         {
-            int imax;
-            imax = BtnAndSubName.Length;
+            int imax = BtnAndSubName.Length;
             string ExecPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) +
                     @"\FeatureCAM\FCCalc\";
             for (int i = 0; i < imax; i++)
@@ -151,8 +150,6 @@ namespace FCCalc
         private static void FCApp_DocumentActivate2(FeatureCAM.IMFGDocument Doc)
         {
             FCProcess = System.Diagnostics.Process.GetCurrentProcess();
-            Win32WHndl win32_hWnd = new Win32WHndl();
-            win32_hWnd.Handle = FCProcess.MainWindowHandle;
         }
 
         /// <summary>
