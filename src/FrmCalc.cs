@@ -361,12 +361,11 @@ namespace FCCalc
         /// </summary>
         public static System.Globalization.NumberStyles getMyDblNumberStyles()
         {
-            System.Globalization.NumberStyles sty = System.Globalization.NumberStyles.AllowLeadingWhite |
+            return System.Globalization.NumberStyles.AllowLeadingWhite |
                 System.Globalization.NumberStyles.AllowTrailingWhite |
                 System.Globalization.NumberStyles.AllowLeadingSign |
                 System.Globalization.NumberStyles.AllowDecimalPoint |
                 System.Globalization.NumberStyles.AllowThousands;
-            return sty;
         }
         /// <summary>
         /// This format is independent of the user's culture: "." is the decimal point and "'"
@@ -378,9 +377,7 @@ namespace FCCalc
             ci.NumberDecimalSeparator = ".";
             ci.NumberDecimalDigits = 12;
             ci.NumberGroupSeparator = "'";
-            int[] groupSizes = new int[1];
-            groupSizes[0] = 3;
-            ci.NumberGroupSizes = groupSizes;
+            ci.NumberGroupSizes = new int[] { 3 };
             return ci;
         }
 
